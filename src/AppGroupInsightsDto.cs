@@ -16,6 +16,12 @@ public sealed class AppGroupLicencePositionRowDto
     public string Status { get; set; } = "";
 }
 
+public sealed class InsightBarDto
+{
+    public string Label { get; set; } = "";
+    public int Count { get; set; }
+}
+
 public sealed class InsightTrendPointDto
 {
     public DateTime Date { get; set; }
